@@ -41,6 +41,14 @@ public interface IEntityExtendedAttribute<TEntityId, TEntity> : IEntityExtendedA
     TEntityId EntityId { get; set; }
 }
 
+/// <summary>
+/// An extended attribute with its own typed key and audit fields.
+/// </summary>
+public interface IEntityAuditableExtendedAttribute<TId, TEntityId, TEntity> : IEntityExtendedAttribute<TEntityId, TEntity>, IAuditableEntity, IEntity<TId>
+    where TEntity : IEntity<TEntityId>
+{
+}
+
 public interface IEntityWithExtendedAttributes<TExtendedAttribute>
 {
     ICollection<TExtendedAttribute> ExtendedAttributes { get; set; }
