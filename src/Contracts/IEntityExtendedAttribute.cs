@@ -35,7 +35,7 @@ public interface IEntityExtendedAttribute : IEntity
 /// <summary>
 /// Adds the owner's id, typed to match the owner's id type.
 /// </summary>
-public interface IEntityExtendedAttribute<TEntityId, TEntity> : IEntityExtendedAttribute, IEntity
+public interface IEntityExtendedAttribute<TEntityId, TEntity> : IEntityExtendedAttribute
     where TEntity : IEntity<TEntityId>
 {
     TEntityId EntityId { get; set; }
