@@ -91,7 +91,7 @@ public class Project : AuditableEntity<int>
     public decimal? DpBBestversenden { get; set; }
     public decimal? DpBAuftragsbestaetigung { get; set; }
     public decimal? DpBBestellueberwachung { get; set; }
-    //Spinnenmaaterie bestellung begin
+    //Spinnenmaterie bestellung begin
     public decimal? SmBest { get; set; }
     public decimal? SmBestversenden { get; set; }
     public decimal? SmAuftragsbestaetigung { get; set; }
