@@ -41,8 +41,8 @@ project.SAP_Kundennummer = 4711;
 results.Clear();
 Console.WriteLine(Validator.TryValidateObject(project, new ValidationContext(project), results, true) ? $"Project {project.SAP_Kundennummer} ({project.Company}) is valid" : "Project is still invalid");
 
-Console.WriteLine($"Klassifizierung: {typeof(Klassifizierung).GetField(project.Manuell_Klassifizierung.ToString()).GetCustomAttribute<DisplayAttribute>().GetName()}");
-Console.WriteLine($"Bestellungen: {project.Manuell_Bestellung} {typeof(PerBes).GetField(project.Manuell_PeriodeBestellung.ToString()).GetCustomAttribute<DisplayAttribute>().GetName()}");
+Console.WriteLine($"Klassifizierung: {Label(project.Manuell_Klassifizierung)}");
+Console.WriteLine($"Bestellungen: {project.Manuell_Bestellung} {Label(project.Manuell_PeriodeBestellung)}");
 
 var documentType = new DocumentType { Id = 1, Name = "Angebot", Description = "Angebot an den Kunden" };
 var document = new Document { Id = 1, DocumentTypeId = documentType.Id, DocumentType = documentType };
@@ -60,3 +60,6 @@ foreach (IEntityExtendedAttribute attribute in document.ExtendedAttributes)
     };
     Console.WriteLine($"  {attribute.Key} ({attribute.Type}): {value}");
 }
+
+static string Label(Enum value) =>
+    value.GetType().GetField(value.ToString()).GetCustomAttribute<DisplayAttribute>().GetName();
